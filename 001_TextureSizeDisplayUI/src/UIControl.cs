@@ -139,7 +139,7 @@ namespace TextureSizeDisplayUI
 			XmlDocument xd = new XmlDocument();
 			XmlElement root = xd.CreateElement("Plugin");
 
-            root.SetAttribute("Type", "TextureFormatDisplay");
+            root.SetAttribute("Type", "TextureSizeDisplay");
 			root.SetAttribute("HotKey", textBoxHotKey.Text.ToUpper());
 
 			xd.AppendChild(root);

@@ -16,6 +16,19 @@ namespace Tests
     /// </summary>
     static class Panels
     {
+        /// <summary>
+        /// Shows the panel in a form of its own, as the host shows it in a tab.
+        /// </summary>
+        public static Form Show(Control panel)
+        {
+            Form form = new Form();
+            form.ClientSize = panel.Size;
+            form.Controls.Add(panel);
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
         public static string Config(Control panel)
         {
             return ((IUIControl)panel).Config;

@@ -56,6 +56,11 @@ namespace DXCTPlugin.CustomDrawListView
         public event CustomDrawEventHandler ItemPrePaint;
         public event CustomDrawEventHandler SubItemPrePaint;
 
+        /// <summary>
+        /// The answer for the item being painted, which decides how its sub-items are painted.
+        /// </summary>
+        private CDRF itemResult;
+
         public EventListView()
         {
             this.OwnerDraw = true;
@@ -69,25 +74,30 @@ namespace DXCTPlugin.CustomDrawListView
 
         protected override void OnDrawItem(DrawListViewItemEventArgs e)
         {
-            // Every item paint opens with PrePaint, as each paint of the list does under Windows.
-            e.DrawDefault = this.Raise(this.PrePaint, e.Graphics, e.Bounds, e.ItemIndex)
-                && this.Raise(this.ItemPrePaint, e.Graphics, e.Bounds, e.ItemIndex);
+            // Each item paint opens with PrePaint, as each paint of the list does under Windows;
+            // CDRF_NOTIFYITEMDRAW asks for ItemPrePaint, and from that for SubItemPrePaint. Mono
+            // raises DrawSubItem only for an item that is not drawn the default way.
+            this.itemResult = this.Raise(this.PrePaint, e.Graphics, e.Bounds, e.ItemIndex);
+            if ((this.itemResult & CDRF.CDRF_NOTIFYITEMDRAW) != 0)
+                this.itemResult = this.Raise(this.ItemPrePaint, e.Graphics, e.Bounds, e.ItemIndex);
+            e.DrawDefault = this.itemResult == CDRF.CDRF_DODEFAULT;
             base.OnDrawItem(e);
         }
 
         protected override void OnDrawSubItem(DrawListViewSubItemEventArgs e)
         {
-            e.DrawDefault = this.Raise(this.SubItemPrePaint, e.Graphics, e.Bounds, e.ItemIndex);
+            if ((this.itemResult & CDRF.CDRF_NOTIFYITEMDRAW) != 0)
+                e.DrawDefault = (this.Raise(this.SubItemPrePaint, e.Graphics, e.Bounds, e.ItemIndex) & CDRF.CDRF_SKIPDEFAULT) == 0;
             base.OnDrawSubItem(e);
         }
 
         /// <summary>
-        /// Raises one custom-draw event; true where the part is to be drawn the default way.
+        /// Raises one custom-draw event and gives the handler's answer.
         /// </summary>
-        private bool Raise(CustomDrawEventHandler handler, Graphics graphics, Rectangle bounds, int index)
+        private CDRF Raise(CustomDrawEventHandler handler, Graphics graphics, Rectangle bounds, int index)
         {
             if (handler == null)
-                return true;
+                return CDRF.CDRF_DODEFAULT;
 
             CustomDrawEventArgs args = new CustomDrawEventArgs();
             args.nmcd.rc.left = bounds.Left;
@@ -104,7 +114,7 @@ namespace DXCTPlugin.CustomDrawListView
             {
                 graphics.ReleaseHdc(args.nmcd.hdc);
             }
-            return args.result != CDRF.CDRF_SKIPDEFAULT;
+            return args.result;
         }
     }
 }

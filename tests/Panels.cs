@@ -11,8 +11,8 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// What the tests share: a panel's Config, its controls by name, the
-    /// attributes of its Config, and closing a modal dialog that a handler opens.
+    /// What the tests share: a panel shown as the host shows it, its Config, its controls and
+    /// fields by name, and closing a modal dialog that a handler opens.
     /// </summary>
     static class Panels
     {

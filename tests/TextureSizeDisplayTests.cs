@@ -113,7 +113,7 @@ namespace Tests
 
                 Panels.Find<Button>(panel, "buttonNew").PerformClick();
                 PointAt(list, list.FindItemWithText("10-20"));
-                Panels.Raise(list.ContextMenu, typeof(Menu).Assembly.GetType("System.Windows.Forms.ContextMenu"), "OnPopup", System.EventArgs.Empty);
+                Panels.Raise(list.ContextMenu, typeof(ContextMenu), "OnPopup", System.EventArgs.Empty);
                 Panels.Field<MenuItem>(panel, "menuItemDelete").PerformClick();
                 Assert.Equal(new[] { "0-0 0" }, Saved(panel));
             }

@@ -1993,6 +1993,7 @@ namespace CapsChangerUI
             // 
             // checkedListBoxAlphaCmp
             // 
+            this.checkedListBoxAlphaCmp.Enabled = false;
             this.checkedListBoxAlphaCmp.Items.AddRange(new object[] {
             "supports never",
             "supports less",

@@ -235,6 +235,7 @@ namespace CapsChangerUI
             {
                 maxWidth = Math.Max(g.MeasureString(str, listBox.Font).Width, maxWidth);
             }
+            g.Dispose();
             listBox.HorizontalScrollbar = true;
             // The measured width is truncated and padded by 25 pixels to leave room for the check
             // box glyph. For example, a widest item of 180.6 gives an extent of 205.

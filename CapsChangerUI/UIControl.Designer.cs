@@ -13,7 +13,7 @@ namespace CapsChangerUI
         /// </summary>
         private void InitializeComponent()
         {
-            this.tabControl1 = new System.Windows.Forms.TabControl();
+            this.tabControlMain = new System.Windows.Forms.TabControl();
             this.tabPageDriverCaps = new System.Windows.Forms.TabPage();
             this.checkedListBoxCaps3 = new System.Windows.Forms.CheckedListBox();
             this.checkedListBoxCaps2 = new System.Windows.Forms.CheckedListBox();
@@ -22,7 +22,7 @@ namespace CapsChangerUI
             this.comboBoxCaps = new System.Windows.Forms.ComboBox();
             this.labelReadScanLine = new System.Windows.Forms.Label();
             this.tabPageDevCaps = new System.Windows.Forms.TabPage();
-            this.tabControl3 = new System.Windows.Forms.TabControl();
+            this.tabControlDeviceCaps = new System.Windows.Forms.TabControl();
             this.tabPageDeviceCapsDeviceCaps = new System.Windows.Forms.TabPage();
             this.checkedListBoxDevCaps = new System.Windows.Forms.CheckedListBox();
             this.checkBoxDevCaps = new System.Windows.Forms.CheckBox();
@@ -36,7 +36,7 @@ namespace CapsChangerUI
             this.checkedListBoxRectFilter = new System.Windows.Forms.CheckedListBox();
             this.checkBoxRectFilter = new System.Windows.Forms.CheckBox();
             this.tabPageMiscCaps = new System.Windows.Forms.TabPage();
-            this.tabControl4 = new System.Windows.Forms.TabControl();
+            this.tabControlMiscCaps = new System.Windows.Forms.TabControl();
             this.tabPageMiscCapsPrimitive = new System.Windows.Forms.TabPage();
             this.checkedListBoxPrimMisc = new System.Windows.Forms.CheckedListBox();
             this.checkBoxPrimMisc = new System.Windows.Forms.CheckBox();
@@ -50,7 +50,7 @@ namespace CapsChangerUI
             this.checkedListBoxShade = new System.Windows.Forms.CheckedListBox();
             this.checkBoxShade = new System.Windows.Forms.CheckBox();
             this.tabPageTexFilter = new System.Windows.Forms.TabPage();
-            this.tabControl5 = new System.Windows.Forms.TabControl();
+            this.tabControlTextureFilter = new System.Windows.Forms.TabControl();
             this.tabPageTextureFilterVertex = new System.Windows.Forms.TabPage();
             this.checkBoxTexFilterVertex = new System.Windows.Forms.CheckBox();
             this.checkedListBoxTexFilterVertex = new System.Windows.Forms.CheckedListBox();
@@ -157,11 +157,11 @@ namespace CapsChangerUI
             this.textBoxPSMaxValue = new System.Windows.Forms.TextBox();
             this.labelMaxVal = new System.Windows.Forms.Label();
             this.comboBoxPSMaxVersion = new System.Windows.Forms.ComboBox();
-            this.label7 = new System.Windows.Forms.Label();
+            this.labelPSMaxVersion = new System.Windows.Forms.Label();
             this.textBoxPS3Slots = new System.Windows.Forms.TextBox();
             this.labelPS3Slots = new System.Windows.Forms.Label();
             this.tabPagePostPS = new System.Windows.Forms.TabPage();
-            this.tabControl2 = new System.Windows.Forms.TabControl();
+            this.tabControlPostPS = new System.Windows.Forms.TabControl();
             this.tabPagePostPSSourceBlend = new System.Windows.Forms.TabPage();
             this.checkBoxSrcBlend = new System.Windows.Forms.CheckBox();
             this.checkedListBoxSrcBlend = new System.Windows.Forms.CheckedListBox();
@@ -191,22 +191,22 @@ namespace CapsChangerUI
             this.labelGuardLeft = new System.Windows.Forms.Label();
             this.groupBoxGeneral = new System.Windows.Forms.GroupBox();
             this.groupBoxGeneralPS = new System.Windows.Forms.GroupBox();
-            this.tabControl1.SuspendLayout();
+            this.tabControlMain.SuspendLayout();
             this.tabPageDriverCaps.SuspendLayout();
             this.tabPageDevCaps.SuspendLayout();
-            this.tabControl3.SuspendLayout();
+            this.tabControlDeviceCaps.SuspendLayout();
             this.tabPageDeviceCapsDeviceCaps.SuspendLayout();
             this.tabPageDeviceCapsDeviceCaps2.SuspendLayout();
             this.tabPageDeviceCapsCursorCaps.SuspendLayout();
             this.tabPageDeviceCapsRectFilter.SuspendLayout();
             this.tabPageMiscCaps.SuspendLayout();
-            this.tabControl4.SuspendLayout();
+            this.tabControlMiscCaps.SuspendLayout();
             this.tabPageMiscCapsPrimitive.SuspendLayout();
             this.tabPageMiscCapsRasterCaps.SuspendLayout();
             this.tabPageMiscCapsLineCaps.SuspendLayout();
             this.tabPageMiscCapsShadeCaps.SuspendLayout();
             this.tabPageTexFilter.SuspendLayout();
-            this.tabControl5.SuspendLayout();
+            this.tabControlTextureFilter.SuspendLayout();
             this.tabPageTextureFilterVertex.SuspendLayout();
             this.tabPageTextureFilterTexture.SuspendLayout();
             this.tabPageTextureFilterVolume.SuspendLayout();
@@ -221,7 +221,7 @@ namespace CapsChangerUI
             this.tabPagePS.SuspendLayout();
             this.groupBoxPS20.SuspendLayout();
             this.tabPagePostPS.SuspendLayout();
-            this.tabControl2.SuspendLayout();
+            this.tabControlPostPS.SuspendLayout();
             this.tabPagePostPSSourceBlend.SuspendLayout();
             this.tabPagePostPSDestBlend.SuspendLayout();
             this.tabPagePostPSAlphaCompare.SuspendLayout();
@@ -231,29 +231,29 @@ namespace CapsChangerUI
             this.groupBoxGeneralPS.SuspendLayout();
             this.SuspendLayout();
             // 
-            // tabControl1
+            // tabControlMain
             // 
-            this.tabControl1.Controls.Add(this.tabPageDriverCaps);
-            this.tabControl1.Controls.Add(this.tabPageDevCaps);
-            this.tabControl1.Controls.Add(this.tabPageMiscCaps);
-            this.tabControl1.Controls.Add(this.tabPageTexFilter);
-            this.tabControl1.Controls.Add(this.tabPageTL);
-            this.tabControl1.Controls.Add(this.tabPageTex);
-            this.tabControl1.Controls.Add(this.tabPageVS);
-            this.tabControl1.Controls.Add(this.tabPageTexAddr);
-            this.tabControl1.Controls.Add(this.tabPageMT);
-            this.tabControl1.Controls.Add(this.tabPageVI);
-            this.tabControl1.Controls.Add(this.tabPagePS);
-            this.tabControl1.Controls.Add(this.tabPagePostPS);
-            this.tabControl1.Controls.Add(this.tabPageZS);
-            this.tabControl1.Controls.Add(this.tabPageGuard);
-            this.tabControl1.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.tabControl1.Location = new System.Drawing.Point(0, 0);
-            this.tabControl1.Name = "tabControl1";
-            this.tabControl1.SelectedIndex = 0;
-            this.tabControl1.Size = new System.Drawing.Size(453, 250);
-            this.tabControl1.TabIndex = 0;
-            this.tabControl1.SelectedIndexChanged += new System.EventHandler(this.tabControl1_SelectedIndexChanged);
+            this.tabControlMain.Controls.Add(this.tabPageDriverCaps);
+            this.tabControlMain.Controls.Add(this.tabPageDevCaps);
+            this.tabControlMain.Controls.Add(this.tabPageMiscCaps);
+            this.tabControlMain.Controls.Add(this.tabPageTexFilter);
+            this.tabControlMain.Controls.Add(this.tabPageTL);
+            this.tabControlMain.Controls.Add(this.tabPageTex);
+            this.tabControlMain.Controls.Add(this.tabPageVS);
+            this.tabControlMain.Controls.Add(this.tabPageTexAddr);
+            this.tabControlMain.Controls.Add(this.tabPageMT);
+            this.tabControlMain.Controls.Add(this.tabPageVI);
+            this.tabControlMain.Controls.Add(this.tabPagePS);
+            this.tabControlMain.Controls.Add(this.tabPagePostPS);
+            this.tabControlMain.Controls.Add(this.tabPageZS);
+            this.tabControlMain.Controls.Add(this.tabPageGuard);
+            this.tabControlMain.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControlMain.Location = new System.Drawing.Point(0, 0);
+            this.tabControlMain.Name = "tabControlMain";
+            this.tabControlMain.SelectedIndex = 0;
+            this.tabControlMain.Size = new System.Drawing.Size(453, 250);
+            this.tabControlMain.TabIndex = 0;
+            this.tabControlMain.SelectedIndexChanged += new System.EventHandler(this.tabControlMain_SelectedIndexChanged);
             // 
             // tabPageDriverCaps
             // 
@@ -338,25 +338,25 @@ namespace CapsChangerUI
             // 
             // tabPageDevCaps
             // 
-            this.tabPageDevCaps.Controls.Add(this.tabControl3);
+            this.tabPageDevCaps.Controls.Add(this.tabControlDeviceCaps);
             this.tabPageDevCaps.Location = new System.Drawing.Point(4, 22);
             this.tabPageDevCaps.Name = "tabPageDevCaps";
             this.tabPageDevCaps.Size = new System.Drawing.Size(445, 224);
             this.tabPageDevCaps.TabIndex = 11;
             this.tabPageDevCaps.Text = "Device Caps";
             // 
-            // tabControl3
+            // tabControlDeviceCaps
             // 
-            this.tabControl3.Controls.Add(this.tabPageDeviceCapsDeviceCaps);
-            this.tabControl3.Controls.Add(this.tabPageDeviceCapsDeviceCaps2);
-            this.tabControl3.Controls.Add(this.tabPageDeviceCapsCursorCaps);
-            this.tabControl3.Controls.Add(this.tabPageDeviceCapsRectFilter);
-            this.tabControl3.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.tabControl3.Location = new System.Drawing.Point(0, 0);
-            this.tabControl3.Name = "tabControl3";
-            this.tabControl3.SelectedIndex = 0;
-            this.tabControl3.Size = new System.Drawing.Size(445, 224);
-            this.tabControl3.TabIndex = 8;
+            this.tabControlDeviceCaps.Controls.Add(this.tabPageDeviceCapsDeviceCaps);
+            this.tabControlDeviceCaps.Controls.Add(this.tabPageDeviceCapsDeviceCaps2);
+            this.tabControlDeviceCaps.Controls.Add(this.tabPageDeviceCapsCursorCaps);
+            this.tabControlDeviceCaps.Controls.Add(this.tabPageDeviceCapsRectFilter);
+            this.tabControlDeviceCaps.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControlDeviceCaps.Location = new System.Drawing.Point(0, 0);
+            this.tabControlDeviceCaps.Name = "tabControlDeviceCaps";
+            this.tabControlDeviceCaps.SelectedIndex = 0;
+            this.tabControlDeviceCaps.Size = new System.Drawing.Size(445, 224);
+            this.tabControlDeviceCaps.TabIndex = 8;
             // 
             // tabPageDeviceCapsDeviceCaps
             // 
@@ -439,7 +439,7 @@ namespace CapsChangerUI
             this.checkBoxDevCaps2.Size = new System.Drawing.Size(172, 20);
             this.checkBoxDevCaps2.TabIndex = 1;
             this.checkBoxDevCaps2.Text = "Change Device Caps 2";
-            this.checkBoxDevCaps2.CheckedChanged += new System.EventHandler(this.checkBoxDeviceCaps2_CheckedChanged);
+            this.checkBoxDevCaps2.CheckedChanged += new System.EventHandler(this.checkBoxDevCaps2_CheckedChanged);
             // 
             // tabPageDeviceCapsCursorCaps
             // 
@@ -505,25 +505,25 @@ namespace CapsChangerUI
             // 
             // tabPageMiscCaps
             // 
-            this.tabPageMiscCaps.Controls.Add(this.tabControl4);
+            this.tabPageMiscCaps.Controls.Add(this.tabControlMiscCaps);
             this.tabPageMiscCaps.Location = new System.Drawing.Point(4, 22);
             this.tabPageMiscCaps.Name = "tabPageMiscCaps";
             this.tabPageMiscCaps.Size = new System.Drawing.Size(445, 224);
             this.tabPageMiscCaps.TabIndex = 12;
             this.tabPageMiscCaps.Text = "Misc Caps";
             // 
-            // tabControl4
+            // tabControlMiscCaps
             // 
-            this.tabControl4.Controls.Add(this.tabPageMiscCapsPrimitive);
-            this.tabControl4.Controls.Add(this.tabPageMiscCapsRasterCaps);
-            this.tabControl4.Controls.Add(this.tabPageMiscCapsLineCaps);
-            this.tabControl4.Controls.Add(this.tabPageMiscCapsShadeCaps);
-            this.tabControl4.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.tabControl4.Location = new System.Drawing.Point(0, 0);
-            this.tabControl4.Name = "tabControl4";
-            this.tabControl4.SelectedIndex = 0;
-            this.tabControl4.Size = new System.Drawing.Size(445, 224);
-            this.tabControl4.TabIndex = 16;
+            this.tabControlMiscCaps.Controls.Add(this.tabPageMiscCapsPrimitive);
+            this.tabControlMiscCaps.Controls.Add(this.tabPageMiscCapsRasterCaps);
+            this.tabControlMiscCaps.Controls.Add(this.tabPageMiscCapsLineCaps);
+            this.tabControlMiscCaps.Controls.Add(this.tabPageMiscCapsShadeCaps);
+            this.tabControlMiscCaps.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControlMiscCaps.Location = new System.Drawing.Point(0, 0);
+            this.tabControlMiscCaps.Name = "tabControlMiscCaps";
+            this.tabControlMiscCaps.SelectedIndex = 0;
+            this.tabControlMiscCaps.Size = new System.Drawing.Size(445, 224);
+            this.tabControlMiscCaps.TabIndex = 16;
             // 
             // tabPageMiscCapsPrimitive
             // 
@@ -682,7 +682,7 @@ namespace CapsChangerUI
             // 
             // tabPageTexFilter
             // 
-            this.tabPageTexFilter.Controls.Add(this.tabControl5);
+            this.tabPageTexFilter.Controls.Add(this.tabControlTextureFilter);
             this.tabPageTexFilter.Controls.Add(this.textBoxMaxAF);
             this.tabPageTexFilter.Controls.Add(this.labelMaxAF);
             this.tabPageTexFilter.Location = new System.Drawing.Point(4, 22);
@@ -691,17 +691,17 @@ namespace CapsChangerUI
             this.tabPageTexFilter.TabIndex = 4;
             this.tabPageTexFilter.Text = "Texture Filter";
             // 
-            // tabControl5
+            // tabControlTextureFilter
             // 
-            this.tabControl5.Controls.Add(this.tabPageTextureFilterVertex);
-            this.tabControl5.Controls.Add(this.tabPageTextureFilterTexture);
-            this.tabControl5.Controls.Add(this.tabPageTextureFilterVolume);
-            this.tabControl5.Controls.Add(this.tabPageTextureFilterCube);
-            this.tabControl5.Location = new System.Drawing.Point(0, 0);
-            this.tabControl5.Name = "tabControl5";
-            this.tabControl5.SelectedIndex = 0;
-            this.tabControl5.Size = new System.Drawing.Size(448, 188);
-            this.tabControl5.TabIndex = 10;
+            this.tabControlTextureFilter.Controls.Add(this.tabPageTextureFilterVertex);
+            this.tabControlTextureFilter.Controls.Add(this.tabPageTextureFilterTexture);
+            this.tabControlTextureFilter.Controls.Add(this.tabPageTextureFilterVolume);
+            this.tabControlTextureFilter.Controls.Add(this.tabPageTextureFilterCube);
+            this.tabControlTextureFilter.Location = new System.Drawing.Point(0, 0);
+            this.tabControlTextureFilter.Name = "tabControlTextureFilter";
+            this.tabControlTextureFilter.SelectedIndex = 0;
+            this.tabControlTextureFilter.Size = new System.Drawing.Size(448, 188);
+            this.tabControlTextureFilter.TabIndex = 10;
             // 
             // tabPageTextureFilterVertex
             // 
@@ -1840,14 +1840,14 @@ namespace CapsChangerUI
             this.comboBoxPSMaxVersion.Size = new System.Drawing.Size(64, 21);
             this.comboBoxPSMaxVersion.TabIndex = 9;
             // 
-            // label7
+            // labelPSMaxVersion
             // 
-            this.label7.AutoSize = true;
-            this.label7.Location = new System.Drawing.Point(8, 32);
-            this.label7.Name = "label7";
-            this.label7.Size = new System.Drawing.Size(73, 16);
-            this.label7.TabIndex = 8;
-            this.label7.Text = "Max. Version:";
+            this.labelPSMaxVersion.AutoSize = true;
+            this.labelPSMaxVersion.Location = new System.Drawing.Point(8, 32);
+            this.labelPSMaxVersion.Name = "labelPSMaxVersion";
+            this.labelPSMaxVersion.Size = new System.Drawing.Size(73, 16);
+            this.labelPSMaxVersion.TabIndex = 8;
+            this.labelPSMaxVersion.Text = "Max. Version:";
             // 
             // textBoxPS3Slots
             // 
@@ -1868,7 +1868,7 @@ namespace CapsChangerUI
             // 
             // tabPagePostPS
             // 
-            this.tabPagePostPS.Controls.Add(this.tabControl2);
+            this.tabPagePostPS.Controls.Add(this.tabControlPostPS);
             this.tabPagePostPS.Controls.Add(this.textBoxMaxRT);
             this.tabPagePostPS.Controls.Add(this.labelSimRT);
             this.tabPagePostPS.Location = new System.Drawing.Point(4, 22);
@@ -1877,16 +1877,16 @@ namespace CapsChangerUI
             this.tabPagePostPS.TabIndex = 8;
             this.tabPagePostPS.Text = "Post PS";
             // 
-            // tabControl2
+            // tabControlPostPS
             // 
-            this.tabControl2.Controls.Add(this.tabPagePostPSSourceBlend);
-            this.tabControl2.Controls.Add(this.tabPagePostPSDestBlend);
-            this.tabControl2.Controls.Add(this.tabPagePostPSAlphaCompare);
-            this.tabControl2.Location = new System.Drawing.Point(8, 8);
-            this.tabControl2.Name = "tabControl2";
-            this.tabControl2.SelectedIndex = 0;
-            this.tabControl2.Size = new System.Drawing.Size(428, 180);
-            this.tabControl2.TabIndex = 8;
+            this.tabControlPostPS.Controls.Add(this.tabPagePostPSSourceBlend);
+            this.tabControlPostPS.Controls.Add(this.tabPagePostPSDestBlend);
+            this.tabControlPostPS.Controls.Add(this.tabPagePostPSAlphaCompare);
+            this.tabControlPostPS.Location = new System.Drawing.Point(8, 8);
+            this.tabControlPostPS.Name = "tabControlPostPS";
+            this.tabControlPostPS.SelectedIndex = 0;
+            this.tabControlPostPS.Size = new System.Drawing.Size(428, 180);
+            this.tabControlPostPS.TabIndex = 8;
             // 
             // tabPagePostPSSourceBlend
             // 
@@ -2215,7 +2215,7 @@ namespace CapsChangerUI
             this.groupBoxGeneralPS.Controls.Add(this.textBoxPSMaxInstr);
             this.groupBoxGeneralPS.Controls.Add(this.labelMaxVal);
             this.groupBoxGeneralPS.Controls.Add(this.comboBoxPSMaxVersion);
-            this.groupBoxGeneralPS.Controls.Add(this.label7);
+            this.groupBoxGeneralPS.Controls.Add(this.labelPSMaxVersion);
             this.groupBoxGeneralPS.Controls.Add(this.textBoxPS3Slots);
             this.groupBoxGeneralPS.Controls.Add(this.labelPS3Slots);
             this.groupBoxGeneralPS.Controls.Add(this.labelPSMaxInstr);
@@ -2230,25 +2230,25 @@ namespace CapsChangerUI
             // UIControl
             // 
             this.AutoScroll = true;
-            this.Controls.Add(this.tabControl1);
+            this.Controls.Add(this.tabControlMain);
             this.Name = "UIControl";
             this.Size = new System.Drawing.Size(453, 250);
-            this.tabControl1.ResumeLayout(false);
+            this.tabControlMain.ResumeLayout(false);
             this.tabPageDriverCaps.ResumeLayout(false);
             this.tabPageDevCaps.ResumeLayout(false);
-            this.tabControl3.ResumeLayout(false);
+            this.tabControlDeviceCaps.ResumeLayout(false);
             this.tabPageDeviceCapsDeviceCaps.ResumeLayout(false);
             this.tabPageDeviceCapsDeviceCaps2.ResumeLayout(false);
             this.tabPageDeviceCapsCursorCaps.ResumeLayout(false);
             this.tabPageDeviceCapsRectFilter.ResumeLayout(false);
             this.tabPageMiscCaps.ResumeLayout(false);
-            this.tabControl4.ResumeLayout(false);
+            this.tabControlMiscCaps.ResumeLayout(false);
             this.tabPageMiscCapsPrimitive.ResumeLayout(false);
             this.tabPageMiscCapsRasterCaps.ResumeLayout(false);
             this.tabPageMiscCapsLineCaps.ResumeLayout(false);
             this.tabPageMiscCapsShadeCaps.ResumeLayout(false);
             this.tabPageTexFilter.ResumeLayout(false);
-            this.tabControl5.ResumeLayout(false);
+            this.tabControlTextureFilter.ResumeLayout(false);
             this.tabPageTextureFilterVertex.ResumeLayout(false);
             this.tabPageTextureFilterTexture.ResumeLayout(false);
             this.tabPageTextureFilterVolume.ResumeLayout(false);
@@ -2263,7 +2263,7 @@ namespace CapsChangerUI
             this.tabPagePS.ResumeLayout(false);
             this.groupBoxPS20.ResumeLayout(false);
             this.tabPagePostPS.ResumeLayout(false);
-            this.tabControl2.ResumeLayout(false);
+            this.tabControlPostPS.ResumeLayout(false);
             this.tabPagePostPSSourceBlend.ResumeLayout(false);
             this.tabPagePostPSDestBlend.ResumeLayout(false);
             this.tabPagePostPSAlphaCompare.ResumeLayout(false);

@@ -104,10 +104,8 @@ namespace CapsChangerUI
             checkedListBoxDevCaps.Enabled = checkBoxDevCaps.Checked;
         }
 
-        private void checkBoxDeviceCaps2_CheckedChanged(object sender, System.EventArgs e)
+        private void checkBoxDevCaps2_CheckedChanged(object sender, System.EventArgs e)
         {
-            // The check box and list here are named DevCaps2, not DeviceCaps2 as the handler name
-            // suggests, so renaming either side must keep the designer wiring in step.
             checkedListBoxDevCaps2.Enabled = checkBoxDevCaps2.Checked;
         }
 
@@ -158,7 +156,7 @@ namespace CapsChangerUI
         /// These handlers have empty bodies; removing them also requires removing their event
         /// subscriptions in the designer part of this class.
         /// </summary>
-        private void tabControl1_SelectedIndexChanged(object sender, System.EventArgs e)
+        private void tabControlMain_SelectedIndexChanged(object sender, System.EventArgs e)
         {
 
         }

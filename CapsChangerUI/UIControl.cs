@@ -8,7 +8,7 @@ namespace CapsChangerUI
 {
 	public partial class UIControl : System.Windows.Forms.UserControl, DXCTPlugin.IUIControl
 	{
-		private System.Windows.Forms.TabControl tabControl1;
+		private System.Windows.Forms.TabControl tabControlMain;
 		private System.Windows.Forms.TabPage tabPageVS;
 		private System.Windows.Forms.TabPage tabPagePS;
 		private System.Windows.Forms.TabPage tabPageMT;
@@ -29,7 +29,7 @@ namespace CapsChangerUI
 		private System.Windows.Forms.Label labelMaxInstruction;
 		private System.Windows.Forms.ComboBox comboBoxVSPredication;
 		private System.Windows.Forms.GroupBox groupBoxPS20;
-		private System.Windows.Forms.Label label7;
+		private System.Windows.Forms.Label labelPSMaxVersion;
 		private System.Windows.Forms.TextBox textBoxPS20DynFlow;
 		private System.Windows.Forms.TextBox textBoxPS20StaticFlow;
 		private System.Windows.Forms.Label labelPS20DynFlow;
@@ -163,22 +163,22 @@ namespace CapsChangerUI
 		private System.Windows.Forms.Label labelTexCoords;
 		private System.Windows.Forms.TextBox textBoxTexCoord;
 		private System.Windows.Forms.ComboBox comboBoxCaps;
-		private System.Windows.Forms.TabControl tabControl2;
+		private System.Windows.Forms.TabControl tabControlPostPS;
         private TabPage tabPagePostPSSourceBlend;
         private TabPage tabPagePostPSDestBlend;
         private TabPage tabPagePostPSAlphaCompare;
-        private TabControl tabControl3;
+        private TabControl tabControlDeviceCaps;
         private TabPage tabPageDeviceCapsDeviceCaps;
         private TabPage tabPageDeviceCapsDeviceCaps2;
         private TabPage tabPageDeviceCapsCursorCaps;
         private TabPage tabPageDeviceCapsRectFilter;
-        private TabControl tabControl4;
+        private TabControl tabControlMiscCaps;
         private TabPage tabPageMiscCapsPrimitive;
         private TabPage tabPageMiscCapsRasterCaps;
         private TabPage tabPageMiscCapsLineCaps;
         private TabPage tabPageMiscCapsShadeCaps;
         private TabPage tabPageDriverCaps;
-        private TabControl tabControl5;
+        private TabControl tabControlTextureFilter;
         private TabPage tabPageTextureFilterCube;
         private TabPage tabPageTextureFilterVertex;
         private TabPage tabPageTextureFilterTexture;
@@ -606,7 +606,7 @@ namespace CapsChangerUI
             SetFlags(root.GetAttribute("StretchRectFilterCaps"), checkBoxRectFilter, checkedListBoxRectFilter, typeof(StretchRectFilter));
         }
         /// <summary>
-        /// Loads Miscelaneous Capabilities Configuration from XmlElement node.
+        /// Loads Miscellaneous Capabilities Configuration from XmlElement node.
         /// </summary>
         /// <param name="root">Root Element (Plugin).</param>
         protected void LoadMiscCapsConfig(XmlElement root)

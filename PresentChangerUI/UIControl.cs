@@ -104,7 +104,7 @@ namespace PresentChangerUI
 				XmlDocument xmlDocument = new XmlDocument();
 				xmlDocument.LoadXml(xml);
 
-				XmlElement xmlElement = (XmlElement)xmlDocument.DocumentElement;
+				XmlElement xmlElement = xmlDocument.DocumentElement;
 				if (xmlElement == null)
 				{
 					this.comboBoxFormat.SelectedIndex = 0;
@@ -265,20 +265,20 @@ namespace PresentChangerUI
 
 			// BackBufferFormat
 			int formatID = GetEnumIDFromText(this.comboBoxFormat.Text, typeof(BackBufferFormats));
-			// Enum value 0 means no override, so the attribute is left out.
-			if(formatID != 0)
+			// Unchanged means no override, so the attribute is left out.
+			if(formatID != (int)BackBufferFormats.Unchanged)
 				xmlElement.SetAttribute("BackBufferFormat", formatID.ToString());
 
 			// AutoDepthStencilFormat
 			int autoDepthStencilFormatID = GetEnumIDFromText(this.comboBoxZBuffer.Text, typeof(DepthBufferFormats));
-			// 0 writes nothing, 1 disables the depth buffer, and any other value enables it with
-			// that format.
+			// Unchanged writes nothing, Disabled turns the depth buffer off, and any other value
+			// enables it with that format.
 			switch (autoDepthStencilFormatID)
 			{
-				case 0:
+				case (int)DepthBufferFormats.Unchanged:
 					// Do nothing.
 					break;
-				case 1:
+				case (int)DepthBufferFormats.Disabled:
 					xmlElement.SetAttribute("EnableAutoDepthStencil", "false");
 					break;
 				default:
@@ -308,7 +308,7 @@ namespace PresentChangerUI
 					// Do nothing.
 					break;
 				case 1:
-					xmlElement.SetAttribute("PresentationInterval", ((uint)0x80000000).ToString());
+					xmlElement.SetAttribute("PresentationInterval", 0x80000000.ToString());
 					break;
 				case 2:
 					xmlElement.SetAttribute("PresentationInterval", "0");

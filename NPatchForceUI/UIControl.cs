@@ -35,7 +35,7 @@ namespace NPatchForceUI
 			base.Dispose( disposing );
 		}
 
-#region IControlPluginUIControl
+#region IUIControl Members
         public string Config
         {
             get
@@ -55,25 +55,25 @@ namespace NPatchForceUI
 			// bad Factor still leaves the new HotKey in place.
 			try
 			{
-                System.Xml.XmlDocument XMLController = new System.Xml.XmlDocument();
-				XMLController.LoadXml(xml);
-				System.Xml.XmlElement RootNode = XMLController.DocumentElement;
+                System.Xml.XmlDocument xmlDocument = new System.Xml.XmlDocument();
+				xmlDocument.LoadXml(xml);
+				System.Xml.XmlElement root = xmlDocument.DocumentElement;
 
-                if(RootNode == null) return;
+                if(root == null) return;
 
-				this.textBoxHotKey.Text = RootNode.GetAttribute("HotKey");
-				if(RootNode.HasAttribute("Factor"))
+				this.textBoxHotKey.Text = root.GetAttribute("HotKey");
+				if(root.HasAttribute("Factor"))
 				{
 					// Parsed with the invariant culture to match how GetXmlConfig writes it. A
 					// value outside the control's Minimum–Maximum range throws and is swallowed
 					// below.
-					this.numericUpDownSegments.Value = Convert.ToDecimal(RootNode.GetAttribute("Factor"), System.Globalization.CultureInfo.InvariantCulture);
+					this.numericUpDownSegments.Value = Convert.ToDecimal(root.GetAttribute("Factor"), System.Globalization.CultureInfo.InvariantCulture);
 				}
 				else
 				{
 					// A missing Factor resets the control to 0 rather than keeping the previous
 					// value.
-					this.numericUpDownSegments.Value = Convert.ToDecimal(0);
+					this.numericUpDownSegments.Value = 0;
 				}
 			}
             catch(System.Exception)
@@ -85,19 +85,19 @@ namespace NPatchForceUI
 		
 		protected string GetXmlConfig()
 		{
-            System.Xml.XmlDocument XMLController = new System.Xml.XmlDocument();
-            System.Xml.XmlElement RootNode = XMLController.CreateElement("Plugin");
+            System.Xml.XmlDocument xmlDocument = new System.Xml.XmlDocument();
+            System.Xml.XmlElement root = xmlDocument.CreateElement("Plugin");
 
             // Must equal UIPlugin.Typename.
-            RootNode.SetAttribute("Type", "NPatchForce");
-            RootNode.SetAttribute("HotKey", this.textBoxHotKey.Text.ToUpper()); 
-			RootNode.SetAttribute("Factor", this.numericUpDownSegments.Value.ToString(System.Globalization.CultureInfo.InvariantCulture));
-            XMLController.AppendChild(RootNode);
+            root.SetAttribute("Type", "NPatchForce");
+            root.SetAttribute("HotKey", this.textBoxHotKey.Text.ToUpper()); 
+			root.SetAttribute("Factor", this.numericUpDownSegments.Value.ToString(System.Globalization.CultureInfo.InvariantCulture));
+            xmlDocument.AppendChild(root);
 
 
             // Yields e.g. <Plugin Type="NPatchForce" HotKey="F5" Factor="2.5" /> with no XML
             // declaration.
-            return XMLController.InnerXml;
+            return xmlDocument.InnerXml;
 		}
 
 		/// <summary> 

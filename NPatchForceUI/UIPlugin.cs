@@ -5,7 +5,7 @@ namespace NPatchForceUI
 {
     public class UIPlugin : DXCTPlugin.IUIPlugIn 
     {
-        #region IControlPlugin Members
+        #region IUIPlugIn Members
 
         public string Displayname
         {
